@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -24,15 +25,6 @@ namespace IftarUygulamasi
         public string imsakSaat { get; set; }
         protected override void WndProc(ref Message message)
         {
-            // The base handler runs first so that WM_NCHITTEST already has a hit-test result to
-            // rewrite; the message is passed to the base a second time further down.
-            base.WndProc(ref message);
-
-            // Formun tıklanıp sürüklenebilmesini sağlama;
-            if (message.Msg == WM_NCHITTEST)
-                if ((int)message.Result == HTCLIENT)
-                    message.Result = (IntPtr)HTCAPTION;
-
             // Simge durumuna küçültme komutunu iptal etme.
             if (message.Msg == WM_SYSCOMMAND)
             {
@@ -41,14 +33,21 @@ namespace IftarUygulamasi
                 int command = message.WParam.ToInt32();
                 if (command == SC_MINIMIZE)
                 {
-                    // Returning before the second base call stops the minimize from reaching the
+                    // Returning before the base call stops the minimize from reaching the
                     // default handler.
                     message.Result = IntPtr.Zero;
                     return;
                 }
             }
 
+            // The base handler runs first so that WM_NCHITTEST already has a hit-test result to
+            // rewrite.
             base.WndProc(ref message);
+
+            // Formun tıklanıp sürüklenebilmesini sağlama;
+            if (message.Msg == WM_NCHITTEST)
+                if ((int)message.Result == HTCLIENT)
+                    message.Result = (IntPtr)HTCAPTION;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -94,7 +93,7 @@ namespace IftarUygulamasi
             var webClient = new WebClient();
             // This download runs on the UI thread before the form is shown, and any network
             // failure throws out of the constructor.
-            var jsonString = webClient.DownloadString("https://vakit.vercel.app/api/timesFromPlace?country=Turkey&region=Osmaniye&city=Osmaniye&timezoneOffset=180");
+            var jsonString = webClient.DownloadString(ConfigurationManager.AppSettings["NamazVakitleriServisi"]);
             // The JSON is turned into XML under a "Root" element so the times can be found by
             // element name.
             var xmlString = Donusturucu.ConvertJsonToXml(jsonString);
