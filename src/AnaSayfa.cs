@@ -52,8 +52,8 @@ namespace IftarUygulamasi
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // The close is not cancelled, so the form still closes after being hidden to the tray.
-            e.Cancel = false;
+            // A close by the user is cancelled, so the form stays in the tray; Kökten Kapat still exits.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             base.OnFormClosing(e);
             IconCalistir();
         }
@@ -94,6 +94,7 @@ namespace IftarUygulamasi
             // This download runs on the UI thread before the form is shown, and any network
             // failure throws out of the constructor.
             var jsonString = webClient.DownloadString(ConfigurationManager.AppSettings["NamazVakitleriServisi"]);
+            webClient.Dispose();
             // The JSON is turned into XML under a "Root" element so the times can be found by
             // element name.
             var xmlString = Donusturucu.ConvertJsonToXml(jsonString);
@@ -153,12 +154,13 @@ namespace IftarUygulamasi
             int vakit = iftarVakti - imsakVakti; // ifatarVakti - imsakVakti
             int zaman = now2 - imsakVakti; // now2 - imsakVakti 
             // Example at 12:00:00 with the times above: zaman is 43200-17159 = 26041, so
-            // 46080-26041 = 20039 seconds, shown as 05:33:59. After iftar this goes negative.
+            // 46080-26041 = 20039 seconds, shown as 05:33:59. After iftar this goes negative and is
+            // shown with a minus sign.
             var cha = TimeSpan.FromSeconds(vakit - zaman);
 
             // bellekte tutulan vakitten kalan süreyi ekrana
             // hh : mm : ss formatında yazdırıyoruz.
-            iftaraNeKadarLabel.Text = cha.ToString(@"hh\:mm\:ss");
+            iftaraNeKadarLabel.Text = (cha < TimeSpan.Zero ? "-" : "") + cha.ToString(@"hh\:mm\:ss");
 
             //YÜZDELİK ATTIRMA İŞLEMİ: 
             double yuzdehesaplama = Convert.ToDouble(zaman) / Convert.ToDouble(vakit) * 100;
@@ -166,7 +168,7 @@ namespace IftarUygulamasi
             yuzdeLabel.Text = "%" + Convert.ToString(Convert.ToInt32(yuzdehesaplama));
             // The progress bar keeps its default 0..100 range, so values before imsak or after
             // iftar are skipped and the bar keeps its last value while the label still changes.
-            if (Convert.ToInt32(yuzdehesaplama) >= 0 && Convert.ToInt32(yuzdehesaplama) < 100)
+            if (Convert.ToInt32(yuzdehesaplama) >= 0 && Convert.ToInt32(yuzdehesaplama) <= 100)
             {
                 IftarIlerlemecubugu.Value = Convert.ToInt32(yuzdehesaplama);
             }
@@ -179,8 +181,9 @@ namespace IftarUygulamasi
             this.Hide();
             MyIcon.Visible = true;
             MyIcon.Text = "Uygulamayı görünür hâle getirmek için bana tıkla!";
-            // A new handler is added on every call and the designer has already attached one, so
-            // each extra hide adds one more call of MyIcon_MouseClick per click.
+            // The handler is removed before it is added, so it stays attached once however often
+            // the form is hidden.
+            MyIcon.MouseClick -= new MouseEventHandler(MyIcon_MouseClick);
             MyIcon.MouseClick += new MouseEventHandler(MyIcon_MouseClick);
         }
         private void kapatToolStripMenuItem_Click(object sender, EventArgs e)

@@ -87,6 +87,12 @@ namespace IftarUygulamasi.Tests
             var yuzde = (DateTime.Now.TimeOfDay.TotalSeconds - 59) / 86340 * 100;
             Assert.InRange(cubuk.Value, yuzde - 1, yuzde + 1);
             Assert.Equal("%" + cubuk.Value, Alan<Label>("yuzdeLabel").Text);
+
+            form.iftarSaati = 0;
+            form.iftarVaktiDakika = 1;
+            Bekle(() => etiket.Text.StartsWith("-"));
+            beklenen = new TimeSpan(0, 1, 59) - DateTime.Now.TimeOfDay;
+            Assert.InRange((TimeSpan.Parse(etiket.Text) - beklenen).Duration().TotalSeconds, 0, 2);
         }
 
         [Fact]
@@ -103,6 +109,12 @@ namespace IftarUygulamasi.Tests
             var simge = Alan<NotifyIcon>("MyIcon");
             Tikla("kapatToolStripMenuItem");
             Assert.False(form.Visible);
+            Assert.True(simge.Visible);
+
+            form.Show();
+            form.Close();
+            Application.DoEvents();
+            Assert.False(form.IsDisposed || form.Visible);
             Assert.True(simge.Visible);
 
             typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -122,7 +134,7 @@ namespace IftarUygulamasi.Tests
                 if (tik++ == 0)
                     Alan<ToolStripMenuItem>("köktenKapatToolStripMenuItem").PerformClick();
                 else
-                    form.Close();
+                    form.Dispose();
             };
             zamanlayici.Start();
             Application.Run(form);
