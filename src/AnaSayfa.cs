@@ -22,7 +22,7 @@ namespace IftarUygulamasi
         public int iftarSaati { get; set; }
         public int iftarVaktiDakika { get; set; }
         public string imsakSaati { get; set; }
-        public string imsakSaat { get; set; }
+        public string imsakDakikasi { get; set; }
         protected override void WndProc(ref Message message)
         {
             // Simge durumuna küçültme komutunu iptal etme.
@@ -117,7 +117,7 @@ namespace IftarUygulamasi
             imsakSaati = int.Parse(imsak[0]).ToString(); // imsak saati atama imsakSaati değişkenine : 4;
             // Parsing and printing again removes leading zeros, for example "04" becomes "4",
             // before the tick handler parses the value once more.
-            imsakSaat = int.Parse(imsak[1]).ToString(); // imsak dakikasını atama imsakSaat değişkenine : 45;
+            imsakDakikasi = int.Parse(imsak[1]).ToString(); // imsak dakikasını atama imsakDakikasi değişkenine : 45;
 
             imsak = MaghribTime.Split(':');
             iftarSaati = int.Parse(imsak[0]); // maghrib saatini atama iftarSaati değişkenine : 17;
@@ -142,7 +142,7 @@ namespace IftarUygulamasi
             var iftarVakti = (int)iftarTime.TotalSeconds;
 
             //imsak vakti atamalar;
-            var imsakString = string.Format("{0}:{1}:{2}", imsakSaati, imsakSaat, saniye);
+            var imsakString = string.Format("{0}:{1}:{2}", imsakSaati, imsakDakikasi, saniye);
             var imsakTime = TimeSpan.Parse(imsakString);
             var imsakVakti = (int)imsakTime.TotalSeconds;
 

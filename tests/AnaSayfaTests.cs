@@ -51,7 +51,7 @@ namespace IftarUygulamasi.Tests
             var imsak = vakitler[0].Split(':').Select(int.Parse).ToList();
             var aksam = vakitler[4].Split(':').Select(int.Parse).ToList();
             Assert.Equal(imsak[0].ToString(), form.imsakSaati);
-            Assert.Equal(imsak[1].ToString(), form.imsakSaat);
+            Assert.Equal(imsak[1].ToString(), form.imsakDakikasi);
             Assert.Equal(aksam[0], form.iftarSaati);
             Assert.Equal(aksam[1], form.iftarVaktiDakika);
 
@@ -75,7 +75,7 @@ namespace IftarUygulamasi.Tests
         public void Her_saniye_kalan_sure_yuzde_ve_ilerleme_cubugu_yazilir()
         {
             form.imsakSaati = "0";
-            form.imsakSaat = "0";
+            form.imsakDakikasi = "0";
             form.iftarSaati = 23;
             form.iftarVaktiDakika = 59;
             var etiket = Alan<Label>("iftaraNeKadarLabel");
