@@ -148,19 +148,19 @@ namespace IftarUygulamasi
 
             // now saat dilimi atamaları;
             var now = DateTime.Now.TimeOfDay;
-            var now2 = (int)now.TotalSeconds;
+            var simdiVakti = (int)now.TotalSeconds;
             // Both times carry 59 seconds, so the seconds cancel in this difference. Example:
             // imsak 04:45 and iftar 17:33 give 46080 seconds of fasting.
             int vakit = iftarVakti - imsakVakti; // ifatarVakti - imsakVakti
-            int zaman = now2 - imsakVakti; // now2 - imsakVakti 
+            int zaman = simdiVakti - imsakVakti; // simdiVakti - imsakVakti 
             // Example at 12:00:00 with the times above: zaman is 43200-17159 = 26041, so
             // 46080-26041 = 20039 seconds, shown as 05:33:59. After iftar this goes negative and is
             // shown with a minus sign.
-            var cha = TimeSpan.FromSeconds(vakit - zaman);
+            var kalanSure = TimeSpan.FromSeconds(vakit - zaman);
 
             // bellekte tutulan vakitten kalan süreyi ekrana
             // hh : mm : ss formatında yazdırıyoruz.
-            iftaraNeKadarLabel.Text = (cha < TimeSpan.Zero ? "-" : "") + cha.ToString(@"hh\:mm\:ss");
+            iftaraNeKadarLabel.Text = (kalanSure < TimeSpan.Zero ? "-" : "") + kalanSure.ToString(@"hh\:mm\:ss");
 
             //YÜZDELİK ATTIRMA İŞLEMİ: 
             double yuzdehesaplama = Convert.ToDouble(zaman) / Convert.ToDouble(vakit) * 100;
