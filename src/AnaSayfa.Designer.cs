@@ -57,7 +57,7 @@ namespace IftarUygulamasi
             this.label3 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.MyIcon = new System.Windows.Forms.NotifyIcon(this.components);
-            menuStrip1.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip1
@@ -246,8 +246,8 @@ namespace IftarUygulamasi
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Braterio İftar Uygulaması";
             this.Resize += new System.EventHandler(this.AnaSayfa_Resize);
-            menuStrip1.ResumeLayout(false);
-            menuStrip1.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
