@@ -181,10 +181,6 @@ namespace IftarUygulamasi
             this.Hide();
             MyIcon.Visible = true;
             MyIcon.Text = "Uygulamayı görünür hâle getirmek için bana tıkla!";
-            // The handler is removed before it is added, so it stays attached once however often
-            // the form is hidden.
-            MyIcon.MouseClick -= new MouseEventHandler(MyIcon_MouseClick);
-            MyIcon.MouseClick += new MouseEventHandler(MyIcon_MouseClick);
         }
         private void kapatToolStripMenuItem_Click(object sender, EventArgs e)
         {
